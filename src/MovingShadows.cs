@@ -2,7 +2,11 @@ using UnityEngine;
 
 public partial class MovingShadows : MonoBehaviour
 {
-    
+    public float windSpeedX;
+    public float windSpeedZ;
+    Vector3 initPos;
+    float lightCookieSize;
+
     void Start()
     {
         initPos = transform.position;
