@@ -20,8 +20,8 @@ public partial class MovingShadows : MonoBehaviour
         var moveX = Mathf.Abs(curPos.x);
         var moveZ = Mathf.Abs(curPos.z);
         // Threshold compares magnitudes, e.g. initPos.x = -5 and cookieSize 10 give 15.
-        var absInitX = Mathf.Abs(initPos.x) + (lightCookieSize);
-        var absInitZ = Mathf.Abs(initPos.z) + (lightCookieSize);
+        var absInitX = Mathf.Abs(initPos.x) + lightCookieSize;
+        var absInitZ = Mathf.Abs(initPos.z) + lightCookieSize;
 
         // Each axis resets on its own, so X and Z can wrap on different frames.
         if (moveX >= absInitX ) { curPos.x = initPos.x; }
