@@ -20,12 +20,12 @@ public partial class MovingShadows : MonoBehaviour
         var moveX = Mathf.Abs(curPos.x);
         var moveZ = Mathf.Abs(curPos.z);
         // Threshold compares magnitudes, e.g. initPos.x = -5 and cookieSize 10 give 15.
-        var absInitX = Mathf.Abs(initPos.x) + lightCookieSize;
-        var absInitZ = Mathf.Abs(initPos.z) + lightCookieSize;
+        var thresholdX = Mathf.Abs(initPos.x) + lightCookieSize;
+        var thresholdZ = Mathf.Abs(initPos.z) + lightCookieSize;
 
         // Each axis resets on its own, so X and Z can wrap on different frames.
-        if (moveX >= absInitX ) { curPos.x = initPos.x; }
-        if (moveZ >= absInitZ ) { curPos.z = initPos.z; }
+        if (moveX >= thresholdX ) { curPos.x = initPos.x; }
+        if (moveZ >= thresholdZ ) { curPos.z = initPos.z; }
 
         transform.position = curPos;
 
